@@ -93,7 +93,8 @@ namespace Launcher
         private byte[] ConvertToDefaultBytes(string InStr, Encoding InCode)
         {
             string sDefaultStr = ConvertToDefault(InStr, InCode);
-            return Encoding.Default.GetBytes(sDefaultStr);
+            // The profile API reads each argument up to a NUL, so one ends the bytes.
+            return Encoding.Default.GetBytes(sDefaultStr + "\0");
         }
         private byte[] ConvertToUTF8(string InStr, Encoding InCode)
         {
