@@ -43,7 +43,10 @@ namespace Launcher
             try
             {
                 //清空設定檔
-                windowIni.GenerateFile(InitSettings);
+                if (!windowIni.GenerateFile(InitSettings))
+                {
+                    return false;
+                }
                 // These writes must follow GenerateFile, which rewrites the file from
                 // InitSettings; writing them first would lose them.
                 windowIni.Write("sdl", "windowresolution", Resolution);
@@ -66,12 +69,13 @@ namespace Launcher
         //參考https://msdn.microsoft.com/zh-tw/library/system.diagnostics.process.arguments(v=vs.110).aspx
         public bool Run()
         {
-            // Every argument this launcher received is forwarded, including element 0, which is
-            // the launcher's own path.
+            // Every argument this launcher received is forwarded, except element 0, which is the
+            // launcher's own path.
             ProcessStartInfo dosboxInfo = new ProcessStartInfo("DOSBox.exe");
 
             //將字串陣列合併 by delimiter" "
-            dosboxInfo.Arguments = String.Join(" ", Array.ConvertAll(Environment.GetCommandLineArgs(), QuoteArgument));
+            string[] args = Environment.GetCommandLineArgs();
+            dosboxInfo.Arguments = String.Join(" ", Array.ConvertAll(args, QuoteArgument), 1, args.Length - 1);
             dosboxInfo.Arguments += " -noconsole";
 
             try

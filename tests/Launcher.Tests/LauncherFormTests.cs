@@ -90,7 +90,7 @@ namespace Launcher.Tests
 
             Get<Button>(form, button).PerformClick();
 
-            Assert.Equal(Environment.GetCommandLineArgs().Concat(new[] { "-noconsole" }), WaitForDosboxArguments());
+            Assert.Equal(Environment.GetCommandLineArgs().Skip(1).Concat(new[] { "-noconsole" }), WaitForDosboxArguments());
             string conf = File.ReadAllText("dosbox.conf");
             Assert.Contains(mount, conf);
             Assert.Contains("windowresolution=800x600\n", conf);
