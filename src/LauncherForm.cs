@@ -10,7 +10,7 @@ namespace Launcher
         private DOSBoxProxy dosBoxProxy;
 
         private const int RES_TITLE = 1000;
-        private const int VEDIO_OUTPUT_TITLE = 1001;
+        private const int VIDEO_OUTPUT_TITLE = 1001;
         private const int CPU_CYCLE_TITLE = 1002;
         private const int CPU_CYCLE_TOOLTIP = 1003;
         private const int RICH_ONE_TOOLTIP = 2001;
@@ -41,7 +41,7 @@ namespace Launcher
             }
 
             //畫面輸出方式，預設為OPENGL
-            VOLabel.Text = StringTable.Instance.GetString(VEDIO_OUTPUT_TITLE);
+            VOLabel.Text = StringTable.Instance.GetString(VIDEO_OUTPUT_TITLE);
             if (VOComboBox.Items.Count > 0)
             {
                 VOComboBox.SelectedIndex = 0;
