@@ -106,8 +106,7 @@ namespace Launcher
 
         private void RichThreeBtn_Click(object sender, EventArgs e)
         {
-            string rich3Settings = Properties.Resources.rich_3;
-            LaunchGame(rich3Settings);
+            LaunchGame(Properties.Resources.rich_3);
         }
 
         private void RichTwoBtn_Click(object sender, EventArgs e)
@@ -133,14 +132,12 @@ namespace Launcher
                 // Any copy error stops here: the game is not launched and the form stays open.
                 return;
             }
-            string rich2Settings = Properties.Resources.rich_2;
-            LaunchGame(rich2Settings);
+            LaunchGame(Properties.Resources.rich_2);
         }
 
         private void RichOneBtn_Click(object sender, EventArgs e)
         {
-            string rich1Settings = Properties.Resources.rich_1;
-            LaunchGame(rich1Settings);
+            LaunchGame(Properties.Resources.rich_1);
         }
     }
 }
