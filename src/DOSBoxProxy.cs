@@ -85,7 +85,7 @@ namespace Launcher
             catch (Exception e)
             {
                 Console.WriteLine("Run Failed : {0}", e.ToString());
-                MessageBox.Show(e.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             return true;
